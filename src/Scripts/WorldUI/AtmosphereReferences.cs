@@ -1,0 +1,20 @@
+using UnityEngine;
+
+public class AtmosphereReferences : MonoBehaviour
+{
+    public GameObject AtmosphereFront;
+    public GameObject AtmosphereBack;
+    [SerializeField]
+    Color AtmosphereColour;
+    public void SetAtmosphereColour(Color Colour, float FrontAlpha, float BackAlpha)
+    {
+        AtmosphereColour = Colour;
+        AtmosphereFront.GetComponent<SpriteRenderer>().color = new Color(AtmosphereColour.r, AtmosphereColour.g, AtmosphereColour.b, FrontAlpha);
+        AtmosphereBack.GetComponent<SpriteRenderer>().color = new Color(AtmosphereColour.r, AtmosphereColour.g, AtmosphereColour.b, BackAlpha);
+    }
+    // Start is called before the first frame update
+    void Start()
+    {
+        
+    }
+}
